@@ -19,7 +19,7 @@ namespace FusionApplicationAccelerator
         {
             EmptyElementInspector inspector = new EmptyElementInspector();            
             // Each client runtime gets its own inspector instance.
-            clientRuntime.MessageInspectors.Add(inspector);
+            clientRuntime.ClientMessageInspectors.Add(inspector);
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

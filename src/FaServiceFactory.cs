@@ -28,7 +28,7 @@ namespace FusionApplicationAccelerator
             serviceClient.ClientCredentials.UserName.Password = credentials.Password;
             // Added before the caller opens the client. Behaviors added after the channel opens
             // have no effect.
-            serviceClient.Endpoint.Behaviors.Add(new EmptyElementBehavior());
+            serviceClient.Endpoint.EndpointBehaviors.Add(new EmptyElementBehavior());
             return serviceClient;
         }
         public static OpportunityServiceClient GetOpportunityServiceClient(Binding binding,
@@ -38,7 +38,7 @@ namespace FusionApplicationAccelerator
             OpportunityServiceClient serviceClient = new OpportunityServiceClient(binding, endpointAddress);            
             serviceClient.ClientCredentials.UserName.UserName = credentials.UserName;
             serviceClient.ClientCredentials.UserName.Password = credentials.Password;
-            serviceClient.Endpoint.Behaviors.Add(new EmptyElementBehavior());
+            serviceClient.Endpoint.EndpointBehaviors.Add(new EmptyElementBehavior());
             return serviceClient;
         }
         public static PersonServiceClient GetPersonServiceClient(Binding binding, EndpointAddress endpointAddress,
@@ -47,7 +47,7 @@ namespace FusionApplicationAccelerator
             PersonServiceClient serviceClient = new PersonServiceClient(binding, endpointAddress);
             serviceClient.ClientCredentials.UserName.UserName = credentials.UserName;
             serviceClient.ClientCredentials.UserName.Password = credentials.Password;
-            serviceClient.Endpoint.Behaviors.Add(new EmptyElementBehavior());
+            serviceClient.Endpoint.EndpointBehaviors.Add(new EmptyElementBehavior());
             return serviceClient;
         }
         public static ServiceCatalogServiceClient GetServiceCatalogServiceClient(Binding binding, EndpointAddress endpointAddress,
@@ -56,7 +56,7 @@ namespace FusionApplicationAccelerator
             ServiceCatalogServiceClient serviceClient = new ServiceCatalogServiceClient(binding, endpointAddress);
             serviceClient.ClientCredentials.UserName.UserName = credentials.UserName;
             serviceClient.ClientCredentials.UserName.Password = credentials.Password;
-            serviceClient.Endpoint.Behaviors.Add(new EmptyElementBehavior());
+            serviceClient.Endpoint.EndpointBehaviors.Add(new EmptyElementBehavior());
             return serviceClient;
         }
         public static UserDetailsServiceClient GetUserDetailsServiceClient(Binding binding, EndpointAddress endpointAddress,
@@ -65,7 +65,7 @@ namespace FusionApplicationAccelerator
             UserDetailsServiceClient serviceClient = new UserDetailsServiceClient(binding, endpointAddress);
             serviceClient.ClientCredentials.UserName.UserName = credentials.UserName;
             serviceClient.ClientCredentials.UserName.Password = credentials.Password;
-            serviceClient.Endpoint.Behaviors.Add(new EmptyElementBehavior());
+            serviceClient.Endpoint.EndpointBehaviors.Add(new EmptyElementBehavior());
             return serviceClient;
         }
     }

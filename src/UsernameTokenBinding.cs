@@ -30,11 +30,15 @@ namespace FusionApplicationAccelerator
                         AuthenticationScheme = AuthenticationSchemes.Anonymous,
                         BypassProxyOnLocal = false,
                         DecompressionEnabled = true,
+#if NETFRAMEWORK
                         HostNameComparisonMode = HostNameComparisonMode.StrongWildcard,
+#endif
                         KeepAliveEnabled = true,
                         ProxyAuthenticationScheme = AuthenticationSchemes.Anonymous,
                         TransferMode = TransferMode.Buffered,
+#if NETFRAMEWORK
                         UnsafeConnectionNtlmAuthentication = false,
+#endif
                         UseDefaultWebProxy = true
                     });
              return el.Clone();
