@@ -10,6 +10,7 @@ namespace FusionApplicationAccelerator.ActivityServiceReference {
         public ActivityServiceResponseClient() {
         }
         
+#if NETFRAMEWORK
         public ActivityServiceResponseClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -21,6 +22,7 @@ namespace FusionApplicationAccelerator.ActivityServiceReference {
         public ActivityServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ActivityServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

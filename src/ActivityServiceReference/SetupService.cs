@@ -15,6 +15,7 @@ namespace FusionApplicationAccelerator.ActivityServiceReference {
         public ActivityServiceClient() {
         }
         
+#if NETFRAMEWORK
         public ActivityServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -26,6 +27,7 @@ namespace FusionApplicationAccelerator.ActivityServiceReference {
         public ActivityServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ActivityServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

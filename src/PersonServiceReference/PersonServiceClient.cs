@@ -7,6 +7,7 @@ namespace FusionApplicationAccelerator.PersonServiceReference {
 		public PersonServiceClient() {
 		}
 
+#if NETFRAMEWORK
 		public PersonServiceClient(string endpointConfigurationName) : 
 				base(endpointConfigurationName) {
 		}
@@ -18,6 +19,7 @@ namespace FusionApplicationAccelerator.PersonServiceReference {
 		public PersonServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
 				base(endpointConfigurationName, remoteAddress) {
 		}
+#endif
 
 		public PersonServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
 				base(binding, remoteAddress) {

@@ -167,6 +167,7 @@ namespace FusionApplicationAccelerator.PersonServiceReference {
         public PersonServiceResponseClient() {
         }
         
+#if NETFRAMEWORK
         public PersonServiceResponseClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -178,6 +179,7 @@ namespace FusionApplicationAccelerator.PersonServiceReference {
         public PersonServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public PersonServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
