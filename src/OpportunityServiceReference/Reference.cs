@@ -215,6 +215,7 @@ namespace FusionApplicationAccelerator.OpportunityServiceReference {
         public OpportunityServiceResponseClient() {
         }
         
+#if NETFRAMEWORK
         public OpportunityServiceResponseClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -226,6 +227,7 @@ namespace FusionApplicationAccelerator.OpportunityServiceReference {
         public OpportunityServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public OpportunityServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -16,6 +16,7 @@ namespace FusionApplicationAccelerator.OpportunityServiceReference {
         public OpportunityServiceClient() {
         }
         
+#if NETFRAMEWORK
         public OpportunityServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -27,6 +28,7 @@ namespace FusionApplicationAccelerator.OpportunityServiceReference {
         public OpportunityServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public OpportunityServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
