@@ -96,6 +96,7 @@ namespace FusionApplicationAccelerator.UserDetailsServiceReference {
         public UserDetailsServiceClient() {
         }
         
+#if NETFRAMEWORK
         public UserDetailsServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -107,6 +108,7 @@ namespace FusionApplicationAccelerator.UserDetailsServiceReference {
         public UserDetailsServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public UserDetailsServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -163,6 +163,7 @@ namespace FusionApplicationAccelerator.UserDetailsServiceReference {
         public UserDetailsServiceResponseClient() {
         }
         
+#if NETFRAMEWORK
         public UserDetailsServiceResponseClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -174,6 +175,7 @@ namespace FusionApplicationAccelerator.UserDetailsServiceReference {
         public UserDetailsServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public UserDetailsServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
