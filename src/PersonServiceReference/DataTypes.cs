@@ -641,6 +641,18 @@ namespace FusionApplicationAccelerator.PersonServiceReference {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/apps/cdm/foundation/parties/partyService/")]
     public class PartyUsageAssignment {
+        
+        private string partyUsageCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string PartyUsageCode {
+            get {
+                return this.partyUsageCodeField;
+            }
+            set {
+                this.partyUsageCodeField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]

@@ -10,7 +10,7 @@ public sealed class PersonService : FusionService
     static readonly XNamespace Ns = "http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/";
 
     static readonly Kind Person = new("Person", "PartyId", Ns, @"
-        PartyId ValidatedFlag LastUpdatedBy LastUpdateLogin CreationDate RequestId LastUpdateDate CreatedBy
+        PartyId PartyNumber PartyName PartyType ValidatedFlag LastUpdatedBy LastUpdateLogin CreationDate RequestId LastUpdateDate CreatedBy
         OrigSystemReference SICCode JgzzFiscalCode PersonFirstName PersonPreNameAdjunct PersonLastName
         PersonMiddleName PersonTitle PersonNameSuffix PersonPreviousLastName PersonAcademicTitle Country
         Address2 Address1 Address4 Address3 PostalCode City Province State County Status URL SICCodeType
@@ -60,6 +60,9 @@ public sealed class PersonService : FusionService
     {
         switch (call.Operation)
         {
+            case "getPerson":
+                XElement person = Store.Find(Person, call.Text("partyId"));
+                return person == null ? Enumerable.Empty<XElement>() : new[] { call.Result(person) };
             case "getPersonByOriginalSystemReference":
                 string system = call.Text("bindOrigSystem"), reference = call.Text("bindOrigSystemReference");
                 var bySource = Persons.Where(p => p.Child("OrigSystemReference")?.Value.Trim() == reference
