@@ -43,10 +43,6 @@ public sealed class ActivityService : FusionService
     {
         switch (call.Operation)
         {
-            case "getActivity":
-                // No row with that key: an empty reply, which the client reads as null.
-                XElement found = Store.Find(Activity, call.Request.Elements().FirstOrDefault()?.Value.Trim());
-                return found == null ? Enumerable.Empty<XElement>() : new[] { call.Result(found) };
             case "findActivityDeleteExceptions":
                 return Store.Select(Store.Rows(DeleteException.Name), call.Arg("findCriteria")).Select(call.Result);
             case "createAttachment":

@@ -60,9 +60,6 @@ public sealed class PersonService : FusionService
     {
         switch (call.Operation)
         {
-            case "getPerson":
-                XElement person = Store.Find(Person, call.Text("partyId"));
-                return person == null ? Enumerable.Empty<XElement>() : new[] { call.Result(person) };
             case "getPersonByOriginalSystemReference":
                 string system = call.Text("bindOrigSystem"), reference = call.Text("bindOrigSystemReference");
                 var bySource = Persons.Where(p => p.Child("OrigSystemReference")?.Value.Trim() == reference

@@ -158,7 +158,9 @@ public abstract class FusionService
         switch (verb)
         {
             case "get":
-                return new List<XElement> { Store.Get(kind, first?.Value.Trim()) };
+                // No row with that key: an empty reply, which the client reads as null.
+                XElement found = Store.Find(kind, first?.Value.Trim());
+                return found == null ? new List<XElement>() : new List<XElement> { found };
             case "find":
                 return Store.Select(Store.Rows(kind.Name), call.Arg("findCriteria"));
             case "process":
