@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Security;
@@ -20,13 +21,15 @@ namespace FusionApplicationAccelerator.Example
         {
             string baseAddress = args[0].TrimEnd('/');
             NetworkCredential credentials = new NetworkCredential(args[1], args[2]);
-            // The stand-in's certificate is self-signed; against a real server leave validation on.
-            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+            // Server certificates must pass the platform's validation, except the self-signed one of
+            // the stand-in on this machine.
+            bool standIn = new Uri(baseAddress).IsLoopback;
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => standIn || errors == SslPolicyErrors.None;
 
             OpportunityServiceClient opportunities = FaServiceFactory.GetOpportunityServiceClient(
                 FaBindingFactory.GetUsernameTokenOverSslBinding(),
                 new EndpointAddress(baseAddress + "/OpportunityService"), credentials);
-            AcceptServerCertificate(opportunities.ClientCredentials.ServiceCertificate);
+            AcceptServerCertificate(opportunities.ClientCredentials.ServiceCertificate, standIn);
             string batch = "Example " + DateTime.Now.ToString("HHmmss");
             opportunities.createOpportunity(new Opportunity { Name = batch + " first" });
             opportunities.createOpportunity(new Opportunity { Name = batch + " second" });
@@ -38,7 +41,7 @@ namespace FusionApplicationAccelerator.Example
             ServiceCatalogServiceClient catalog = FaServiceFactory.GetServiceCatalogServiceClient(
                 FaBindingFactory.GetUsernameTokenBinding(),
                 new EndpointAddress(baseAddress + "/ServiceCatalogService"), credentials);
-            AcceptServerCertificate(catalog.ClientCredentials.ServiceCertificate);
+            AcceptServerCertificate(catalog.ClientCredentials.ServiceCertificate, standIn);
             foreach (CatalogService service in catalog.getAllServiceEndPoints())
             {
                 Console.WriteLine("Service {0}: {1}", service.qName, service.wsdlAddress);
@@ -51,12 +54,12 @@ namespace FusionApplicationAccelerator.Example
             }
         }
 
-        private static void AcceptServerCertificate(X509CertificateRecipientClientCredential serviceCertificate)
+        private static void AcceptServerCertificate(X509CertificateRecipientClientCredential serviceCertificate, bool standIn)
         {
             serviceCertificate.SslCertificateAuthentication = new X509ServiceCertificateAuthentication
             {
-                CertificateValidationMode = X509CertificateValidationMode.None,
-                RevocationMode = X509RevocationMode.NoCheck
+                CertificateValidationMode = standIn ? X509CertificateValidationMode.None : X509CertificateValidationMode.ChainTrust,
+                RevocationMode = standIn ? X509RevocationMode.NoCheck : X509RevocationMode.Online
             };
         }
     }
