@@ -8,9 +8,9 @@ namespace FusionApplicationAccelerator
 {
     /// <summary>
     /// Drops every element below the operation's wrapper element that has neither child elements
-    /// nor text, such as the xsi:nil elements that null fields write, so that the service changes
-    /// only the fields the caller set. Headers, action and properties are kept. Replies pass as
-    /// they are.
+    /// nor text, such as the xsi:nil elements that null fields write, or is left so once its own are
+    /// dropped, so that the service changes only the fields the caller set. Headers, action and
+    /// properties are kept. Replies pass as they are.
     /// </summary>
     public class EmptyElementInspector : IClientMessageInspector
     {
@@ -19,7 +19,10 @@ namespace FusionApplicationAccelerator
             MessageBuffer buffer = request.CreateBufferedCopy(int.MaxValue);
             Message original = buffer.CreateMessage();
             XElement wrapper = (XElement)XNode.ReadFrom(original.GetReaderAtBodyContents());
-            wrapper.Descendants().Where(element => !element.HasElements && element.Value.Length == 0).Remove();
+            while (wrapper.Descendants().Any(element => !element.HasElements && element.Value.Length == 0))
+            {
+                wrapper.Descendants().Where(element => !element.HasElements && element.Value.Length == 0).Remove();
+            }
 
             Message cleaned = Message.CreateMessage(original.Version, null, wrapper.CreateReader());
             cleaned.Headers.CopyHeadersFrom(original);

@@ -29,6 +29,7 @@ namespace FusionApplicationAccelerator.Tests
                     new XElement(t + "Description", new XAttribute(XNamespace.Get(Xsi) + "nil", "true")),
                     new XElement(t + "Subject", "Call back"),
                     new XElement(t + "Location"),
+                    new XElement(t + "Owner", new XElement(t + "Name", new XAttribute(XNamespace.Get(Xsi) + "nil", "true"))),
                     new XElement(t + "Contact", new XElement(t + "Name", "Kim"), new XElement(t + "Phone"))));
 
             XElement sent = Send(body, out Message message);
