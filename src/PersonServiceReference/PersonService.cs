@@ -1,151 +1,687 @@
-using System.Xml.Serialization;
-using System;
-
-namespace FusionApplicationAccelerator.PersonServiceReference
-{
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://xmlns.oracle.com/adf/svc/errors/")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDMLErrorMessage))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceAttrValErrorMessage))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRowValErrorMessage))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceErrorMessage))]
-    public class ServiceMessage : System.ComponentModel.INotifyPropertyChanged
-    {
-        private string codeField;
-
-        private string messageField;
-
-        private string severityField;
-
-        private ServiceMessage[] detailField;
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string code
-        {
-            get
-            {
-                return this.codeField;
-            }
-            set
-            {
-                this.codeField = value;
-                this.RaisePropertyChanged("code");
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string message
-        {
-            get
-            {
-                return this.messageField;
-            }
-            set
-            {
-                this.messageField = value;
-                this.RaisePropertyChanged("message");
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public string severity
-        {
-            get
-            {
-                return this.severityField;
-            }
-            set
-            {
-                this.severityField = value;
-                this.RaisePropertyChanged("severity");
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute("detail", Order=3)]
-        public ServiceMessage[] detail
-        {
-            get
-            {
-                return this.detailField;
-            }
-            set
-            {
-                this.detailField = value;
-                this.RaisePropertyChanged("detail");
-            }
-        }
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName)
-        {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null))
-            {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDMLErrorMessage))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceAttrValErrorMessage))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRowValErrorMessage))]
-    public class ServiceErrorMessage : ServiceMessage {
+namespace FusionApplicationAccelerator.PersonServiceReference {
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/", ConfigurationName="PersonServiceReference.PersonService")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface PersonService {
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        getPersonResponse getPerson(getPersonRequest request);
         
-        private object sdoObjectField;
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/createPersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/createPersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        createPersonResponse createPerson(createPersonRequest request);
         
-        private string exceptionClassNameField;
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/updatePersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/updatePersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        updatePersonResponse updatePerson(updatePersonRequest request);
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public object sdoObject {
-            get {
-                return this.sdoObjectField;
-            }
-            set {
-                this.sdoObjectField = value;
-                this.RaisePropertyChanged("sdoObject");
-            }
-        }
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/mergePersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/mergePersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        mergePersonResponse mergePerson(mergePersonRequest request);
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string exceptionClassName {
-            get {
-                return this.exceptionClassNameField;
-            }
-            set {
-                this.exceptionClassNameField = value;
-                this.RaisePropertyChanged("exceptionClassName");
-            }
-        }
-    }
-
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="commonj.sdo")]
-    public abstract class DataObject : System.ComponentModel.INotifyPropertyChanged {
-        /// <summary>
-        /// Occurs when a property value changes.
-        /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-
-        protected DataObject() {
-        }
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonByOriginalSystemReferenceRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonByOriginalSystemReferenceResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        getPersonByOriginalSystemReferenceResponse getPersonByOriginalSystemReference(getPersonByOriginalSystemReferenceRequest request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonsFilteredByPartyUsageCodeRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonsFilteredByPartyUsageCodeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        getPersonsFilteredByPartyUsageCodeResponse getPersonsFilteredByPartyUsageCode(getPersonsFilteredByPartyUsageCodeRequest request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonsFilteredByPartyUsageFilterRuleCodeRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonsFilteredByPartyUsageFilterRuleCodeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        getPersonsFilteredByPartyUsageFilterRuleCodeResponse getPersonsFilteredByPartyUsageFilterRuleCode(getPersonsFilteredByPartyUsageFilterRuleCodeRequest request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/deletePersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/deletePersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        deletePersonResponse deletePerson(deletePersonRequest request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/processCSPersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/processCSPersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        processCSPersonResponse processCSPerson(processCSPersonRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getPersonByOriginalSystemReferenceAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        void getPersonByOriginalSystemReferenceAsync(getPersonByOriginalSystemReferenceAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/mergePersonAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        void mergePersonAsync(mergePersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/deletePersonAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        void deletePersonAsync(deletePersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/processCSPersonAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        void processCSPersonAsync(processCSPersonAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getPersonsFilteredByPartyUsageCodeAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        void getPersonsFilteredByPartyUsageCodeAsync(getPersonsFilteredByPartyUsageCodeAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/createPersonAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        void createPersonAsync(createPersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/updatePersonAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void updatePersonAsync(updatePersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getPersonAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        void getPersonAsync(getPersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getPersonsFilteredByPartyUsageFilterRuleCodeAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        void getPersonsFilteredByPartyUsageFilterRuleCodeAsync(getPersonsFilteredByPartyUsageFilterRuleCodeAsync request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/findPersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/findPersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        findPersonResponse findPerson(findPersonRequest request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/processPersonRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/processPersonResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        processPersonResponse processPerson(processPersonRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/processPersonAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        void processPersonAsync(processPersonAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/findPersonAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findPersonAsync(findPersonAsync request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonProfileRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getPersonProfileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        getPersonProfileResponse getPersonProfile(getPersonProfileRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getPersonProfileAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        void getPersonProfileAsync(getPersonProfileAsync request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/updatePersonProfileRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/updatePersonProfileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        updatePersonProfileResponse updatePersonProfile(updatePersonProfileRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/mergePersonProfileRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/mergePersonProfileResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        mergePersonProfileResponse mergePersonProfile(mergePersonProfileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/updatePersonProfileAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        void updatePersonProfileAsync(updatePersonProfileAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/mergePersonProfileAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        void mergePersonProfileAsync(mergePersonProfileAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/findPersonProfileRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/findPersonProfileResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        findPersonProfileResponse findPersonProfile(findPersonProfileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/findPersonProfileAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void findPersonProfileAsync(findPersonProfileAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/addFavoriteContactRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/addFavoriteContactResponse")]
+        addFavoriteContactResponse addFavoriteContact(addFavoriteContactRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/removeFavoriteContactRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/removeFavoriteContactResponse")]
+        removeFavoriteContactResponse removeFavoriteContact(removeFavoriteContactRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/removeFavoriteContactAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void removeFavoriteContactAsync(removeFavoriteContactAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/addFavoriteContactAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void addFavoriteContactAsync(addFavoriteContactAsync request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getNearByContactsByLocationIdRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getNearByContactsByLocationIdResponse")]
+        getNearByContactsByLocationIdResponse getNearByContactsByLocationId(getNearByContactsByLocationIdRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getNearByContactsRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getNearByContactsResponse")]
+        getNearByContactsResponse getNearByContacts(getNearByContactsRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getNearByContactsAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void getNearByContactsAsync(getNearByContactsAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getNearByContactsByLocationIdAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void getNearByContactsByLocationIdAsync(getNearByContactsByLocationIdAsync request);
+        
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getDfltObjAttrHintsRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getDfltObjAttrHintsResponse")]
+        getDfltObjAttrHintsResponse getDfltObjAttrHints(getDfltObjAttrHintsRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getServiceLastUpdateTimeRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getServiceLastUpdateTimeResponse")]
+        getServiceLastUpdateTimeResponse getServiceLastUpdateTime(getServiceLastUpdateTimeRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getEntityListRequest", ReplyAction="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule" +
+            "/PersonService/getEntityListResponse")]
+        getEntityListResponse getEntityList(getEntityListRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getEntityListAsync")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        void getEntityListAsync(getEntityListAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getDfltObjAttrHintsAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        void getDfltObjAttrHintsAsync(getDfltObjAttrHintsAsync request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/cdm/foundation/parties/personService/applicationModule/getServiceLastUpdateTimeAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        void getServiceLastUpdateTimeAsync(getServiceLastUpdateTimeAsync request);
     }
 }

@@ -1,276 +1,356 @@
-#pragma warning disable 1591
-
 namespace FusionApplicationAccelerator.UserDetailsServiceReference {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getServiceLastUpdateTimeResponse", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getServiceLastUpdateTimeResponse {
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/", ConfigurationName="UserDetailsServiceReference.UserDetailsService")]
+    public interface UserDetailsService {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", Order=0)]
-        public System.DateTime result;
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByUsernameRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByUsernameResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        findUserDetailsByUsernameResponse findUserDetailsByUsername(findUserDetailsByUsernameRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByPersonNumberRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByPersonNumberResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        findUserDetailsByPersonNumberResponse findUserDetailsByPersonNumber(findUserDetailsByPersonNumberRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByPersonIdRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indUserDetailsByPersonIdResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        findUserDetailsByPersonIdResponse findUserDetailsByPersonId(findUserDetailsByPersonIdRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indSelfUserDetailsRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/f" +
+            "indSelfUserDetailsResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        findSelfUserDetailsResponse findSelfUserDetails(findSelfUserDetailsRequest request);
         
-        public getServiceLastUpdateTimeResponse() {
-        }
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByPersonIdAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByPersonIdAsync(findUserDetailsByPersonIdAsync request);
         
-        public getServiceLastUpdateTimeResponse(System.DateTime result) {
-            this.result = result;
-        }
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findSelfUs" +
+            "erDetailsAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findSelfUserDetailsAsync(findSelfUserDetailsAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByUsernameAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByUsernameAsync(findUserDetailsByUsernameAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByPersonNumberAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByPersonNumberAsync(findUserDetailsByPersonNumberAsync request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etDfltObjAttrHintsRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etDfltObjAttrHintsResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        getDfltObjAttrHintsResponse getDfltObjAttrHints(getDfltObjAttrHintsRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etEntityListRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etEntityListResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        getEntityListResponse getEntityList(getEntityListRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getEntityL" +
+            "istAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getEntityListAsync(getEntityListAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getDfltO" +
+            "bjAttrHintsAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getDfltObjAttrHintsAsync(getDfltObjAttrHintsAsync request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getServic" +
+            "eLastUpdateTimeAsync")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getServiceLastUpdateTimeAsync(getServiceLastUpdateTimeAsync request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etServiceLastUpdateTimeRequest", ReplyAction="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/UserDetailsService/g" +
+            "etServiceLastUpdateTimeResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(FusionApplicationAccelerator.UserDetailsServiceReference.ServiceErrorMessage), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ServiceErrorMessage", Namespace="http://xmlns.oracle.com/adf/svc/errors/")]
+        getServiceLastUpdateTimeResponse getServiceLastUpdateTime(getServiceLastUpdateTimeRequest request);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getEntityList", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getEntityListRequest {
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/", ConfigurationName="UserDetailsServiceReference.UserDetailsServiceResponse")]
+    public interface UserDetailsServiceResponse {
         
-        public getEntityListRequest() {
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getEntityListResponse", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getEntityListResponse {
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/oracleas/schema/oracle-fault-11_0/Fault")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void onFault(onFault request);
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("result")]
-        public ServiceViewInfo[] result;
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByPersonIdAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByPersonIdAsyncResponse(findUserDetailsByPersonIdAsyncResponse request);
         
-        public getEntityListResponse() {
-        }
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findSelfUs" +
+            "erDetailsAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findSelfUserDetailsAsyncResponse(findSelfUserDetailsAsyncResponse request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByUsernameAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByUsernameAsyncResponse(findUserDetailsByUsernameAsyncResponse request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/findUserD" +
+            "etailsByPersonNumberAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void findUserDetailsByPersonNumberAsyncResponse(findUserDetailsByPersonNumberAsyncResponse request);
         
-        public getEntityListResponse(ServiceViewInfo[] result) {
-            this.result = result;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getEntityListAsync", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getEntityListAsync {
-        
-        public getEntityListAsync() {
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getDfltObjAttrHintsAsync", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getDfltObjAttrHintsAsync {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", Order=0)]
-        public string viewName;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", Order=1)]
-        public string localeName;
-        
-        public getDfltObjAttrHintsAsync() {
-        }
-        
-        public getDfltObjAttrHintsAsync(string viewName, string localeName) {
-            this.viewName = viewName;
-            this.localeName = localeName;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="getServiceLastUpdateTimeAsync", WrapperNamespace="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/types/", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class getServiceLastUpdateTimeAsync {
-        
-        public getServiceLastUpdateTimeAsync() {
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class UserDetailsServiceClient : System.ServiceModel.ClientBase<UserDetailsService>, UserDetailsService {
-        
-        public UserDetailsServiceClient() {
-        }
-        
-#if NETFRAMEWORK
-        public UserDetailsServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public UserDetailsServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public UserDetailsServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-#endif
-        
-        public UserDetailsServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        findUserDetailsByUsernameResponse UserDetailsService.findUserDetailsByUsername(findUserDetailsByUsernameRequest request) {
-            return base.Channel.findUserDetailsByUsername(request);
-        }
-        
-        public UserDetailsResult findUserDetailsByUsername(string Username) {
-            findUserDetailsByUsernameRequest inValue = new findUserDetailsByUsernameRequest();
-            inValue.Username = Username;
-            findUserDetailsByUsernameResponse retVal = ((UserDetailsService)(this)).findUserDetailsByUsername(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        findUserDetailsByPersonNumberResponse UserDetailsService.findUserDetailsByPersonNumber(findUserDetailsByPersonNumberRequest request) {
-            return base.Channel.findUserDetailsByPersonNumber(request);
-        }
-        
-        public UserDetailsResult findUserDetailsByPersonNumber(string PersonNumber) {
-            findUserDetailsByPersonNumberRequest inValue = new findUserDetailsByPersonNumberRequest();
-            inValue.PersonNumber = PersonNumber;
-            findUserDetailsByPersonNumberResponse retVal = ((UserDetailsService)(this)).findUserDetailsByPersonNumber(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        findUserDetailsByPersonIdResponse UserDetailsService.findUserDetailsByPersonId(findUserDetailsByPersonIdRequest request) {
-            return base.Channel.findUserDetailsByPersonId(request);
-        }
-        
-        public UserDetailsResult findUserDetailsByPersonId(long PersonId) {
-            findUserDetailsByPersonIdRequest inValue = new findUserDetailsByPersonIdRequest();
-            inValue.PersonId = PersonId;
-            findUserDetailsByPersonIdResponse retVal = ((UserDetailsService)(this)).findUserDetailsByPersonId(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        findSelfUserDetailsResponse UserDetailsService.findSelfUserDetails(findSelfUserDetailsRequest request) {
-            return base.Channel.findSelfUserDetails(request);
-        }
-        
-        public UserDetailsResult findSelfUserDetails() {
-            findSelfUserDetailsRequest inValue = new findSelfUserDetailsRequest();
-            findSelfUserDetailsResponse retVal = ((UserDetailsService)(this)).findSelfUserDetails(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.findUserDetailsByPersonIdAsync(findUserDetailsByPersonIdAsync request) {
-            base.Channel.findUserDetailsByPersonIdAsync(request);
-        }
-        
-        public void findUserDetailsByPersonIdAsync(long PersonId) {
-            findUserDetailsByPersonIdAsync inValue = new findUserDetailsByPersonIdAsync();
-            inValue.PersonId = PersonId;
-            ((UserDetailsService)(this)).findUserDetailsByPersonIdAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.findSelfUserDetailsAsync(findSelfUserDetailsAsync request) {
-            base.Channel.findSelfUserDetailsAsync(request);
-        }
-        
-        public void findSelfUserDetailsAsync() {
-            findSelfUserDetailsAsync inValue = new findSelfUserDetailsAsync();
-            ((UserDetailsService)(this)).findSelfUserDetailsAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.findUserDetailsByUsernameAsync(findUserDetailsByUsernameAsync request) {
-            base.Channel.findUserDetailsByUsernameAsync(request);
-        }
-        
-        public void findUserDetailsByUsernameAsync(string Username) {
-            findUserDetailsByUsernameAsync inValue = new findUserDetailsByUsernameAsync();
-            inValue.Username = Username;
-            ((UserDetailsService)(this)).findUserDetailsByUsernameAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.findUserDetailsByPersonNumberAsync(findUserDetailsByPersonNumberAsync request) {
-            base.Channel.findUserDetailsByPersonNumberAsync(request);
-        }
-        
-        public void findUserDetailsByPersonNumberAsync(string PersonNumber) {
-            findUserDetailsByPersonNumberAsync inValue = new findUserDetailsByPersonNumberAsync();
-            inValue.PersonNumber = PersonNumber;
-            ((UserDetailsService)(this)).findUserDetailsByPersonNumberAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        getDfltObjAttrHintsResponse UserDetailsService.getDfltObjAttrHints(getDfltObjAttrHintsRequest request) {
-            return base.Channel.getDfltObjAttrHints(request);
-        }
-        
-        public ObjAttrHints getDfltObjAttrHints(string viewName, string localeName) {
-            getDfltObjAttrHintsRequest inValue = new getDfltObjAttrHintsRequest();
-            inValue.viewName = viewName;
-            inValue.localeName = localeName;
-            getDfltObjAttrHintsResponse retVal = ((UserDetailsService)(this)).getDfltObjAttrHints(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        getServiceLastUpdateTimeResponse UserDetailsService.getServiceLastUpdateTime(getServiceLastUpdateTimeRequest request) {
-            return base.Channel.getServiceLastUpdateTime(request);
-        }
-        
-        public System.DateTime getServiceLastUpdateTime() {
-            getServiceLastUpdateTimeRequest inValue = new getServiceLastUpdateTimeRequest();
-            getServiceLastUpdateTimeResponse retVal = ((UserDetailsService)(this)).getServiceLastUpdateTime(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        getEntityListResponse UserDetailsService.getEntityList(getEntityListRequest request) {
-            return base.Channel.getEntityList(request);
-        }
-        
-        public ServiceViewInfo[] getEntityList() {
-            getEntityListRequest inValue = new getEntityListRequest();
-            getEntityListResponse retVal = ((UserDetailsService)(this)).getEntityList(inValue);
-            return retVal.result;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.getEntityListAsync(getEntityListAsync request) {
-            base.Channel.getEntityListAsync(request);
-        }
-        
-        public void getEntityListAsync() {
-            getEntityListAsync inValue = new getEntityListAsync();
-            ((UserDetailsService)(this)).getEntityListAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.getDfltObjAttrHintsAsync(getDfltObjAttrHintsAsync request) {
-            base.Channel.getDfltObjAttrHintsAsync(request);
-        }
-        
-        public void getDfltObjAttrHintsAsync(string viewName, string localeName) {
-            getDfltObjAttrHintsAsync inValue = new getDfltObjAttrHintsAsync();
-            inValue.viewName = viewName;
-            inValue.localeName = localeName;
-            ((UserDetailsService)(this)).getDfltObjAttrHintsAsync(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void UserDetailsService.getServiceLastUpdateTimeAsync(getServiceLastUpdateTimeAsync request) {
-            base.Channel.getServiceLastUpdateTimeAsync(request);
-        }
-        
-        public void getServiceLastUpdateTimeAsync() {
-            getServiceLastUpdateTimeAsync inValue = new getServiceLastUpdateTimeAsync();
-            ((UserDetailsService)(this)).getServiceLastUpdateTimeAsync(inValue);
-        }
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getEntity" +
+            "ListAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getEntityListAsyncResponse(getEntityListAsyncResponse request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getDfltObj" +
+            "AttrHintsAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getDfltObjAttrHintsAsyncResponse(getDfltObjAttrHintsAsyncResponse request);
+
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://xmlns.oracle.com/apps/hcm/people/roles/userDetailsServiceV2/getServic" +
+            "eLastUpdateTimeAsyncResponse")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JavaInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ServiceViewInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindCriteria))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FindControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(FaultType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(XMLInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ObjAttrHints))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcessControl))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseDataGraphType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DataObject))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void getServiceLastUpdateTimeAsyncResponse(getServiceLastUpdateTimeAsyncResponse request);
     }
 }
-
-#pragma warning restore 1591
