@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Web.Services.Description;
@@ -27,8 +26,6 @@ namespace FusionApplicationAccelerator
         {
             if (null == schemaSet)
             {
-                List<String> list = new List<string>();
-
                 Types types = serviceDescription.Types;
                 XmlSchema schema = types.Schemas[0];
                 
@@ -68,14 +65,12 @@ namespace FusionApplicationAccelerator
         {
             Operation[] operations = null;
             ArrayList elements = new ArrayList();
-            PortTypeCollection ctcol = serviceDescription.PortTypes;
 
-            foreach (PortType ptype in ctcol) 
+            foreach (PortType ptype in serviceDescription.PortTypes) 
             {
-                OperationCollection ocol = ptype.Operations;
-                foreach(Operation all in ocol) 
+                foreach(Operation operation in ptype.Operations) 
                 {
-                    elements.Add(all);
+                    elements.Add(operation);
                 }
             }
             if(elements.Count > 0)
