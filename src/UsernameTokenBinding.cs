@@ -24,7 +24,7 @@ namespace FusionApplicationAccelerator
 
              el.Add(new HttpsTransportBindingElement()
                     {
-                        MaxReceivedMessageSize = 2147483647,
+                        MaxReceivedMessageSize = int.MaxValue,
                         ManualAddressing = false,
                         AllowCookies = false,
                         AuthenticationScheme = AuthenticationSchemes.Anonymous,
