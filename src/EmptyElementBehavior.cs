@@ -17,9 +17,8 @@ namespace FusionApplicationAccelerator
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            EmptyElementInspector inspector = new EmptyElementInspector();            
             // Each client runtime gets its own inspector instance.
-            clientRuntime.ClientMessageInspectors.Add(inspector);
+            clientRuntime.ClientMessageInspectors.Add(new EmptyElementInspector());
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
